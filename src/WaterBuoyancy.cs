@@ -44,9 +44,9 @@ public class WaterBuoyancy : MonoBehaviour
 
         // 水面高度
         float waterSurfaceHeight = transform.position.y;
-        // Uses the bounds centre, not the bottom, so a body counts as submerged only once its
-        // centre is below this object's Y.
-        float objectBottomHeight = other.bounds.center.y;
+        // Uses the bounds bottom, so a body counts as submerged as soon as its bottom is below
+        // this object's Y.
+        float objectBottomHeight = other.bounds.min.y;
 
         // 浸入体积
         float submergedHeight = waterSurfaceHeight - objectBottomHeight;
