@@ -80,7 +80,7 @@ namespace UnityEngine
 
         internal static void StopCoroutines(MonoBehaviour owner) => routines.RemoveAll(r => r.owner == owner);
 
-        private static List<T> Active<T>() => components.OfType<T>().Where(c => (c as Component).gameObject.activeInHierarchy).ToList();
+        private static List<T> Active<T>() => components.Where(c => c.gameObject.activeInHierarchy).OfType<T>().ToList();
 
         private static void Resume(Routine routine)
         {
