@@ -54,6 +54,16 @@ public class VideoControl : MonoBehaviour, IPointerMoveHandler
         StopAllCoroutines();
     }
 
+    /// <summary>
+    /// Restarts what OnDisable stopped once Start has run, since Start does not run again.
+    /// </summary>
+    private void OnEnable()
+    {
+        if (videoLengthString == null) return;
+        StartCoroutine(DelayForTimeText());     //齐整时间/进度条/音量
+        StartCoroutine(VideoBarAnimation());    //进度条/上下按钮动画
+    }
+
     //播放按钮
     public void OnPlayButtonDown()
     {

@@ -14,7 +14,7 @@ public class WaterBuoyancy : MonoBehaviour
 
     private void OnTriggerStay(Collider other)
     {
-        Rigidbody rb = other.GetComponent<Rigidbody>();
+        Rigidbody rb = other.attachedRigidbody;
         if (rb != null)
         {
             // 计算浮力

@@ -52,6 +52,14 @@ namespace UnityEngine
                     behaviour.Send("OnDisable");
                 }
             }
+            else if (!activeSelf && value)
+            {
+                activeSelf = true;
+                foreach (MonoBehaviour behaviour in components.OfType<MonoBehaviour>())
+                {
+                    behaviour.Send("OnEnable");
+                }
+            }
             activeSelf = value;
         }
 
@@ -61,6 +69,7 @@ namespace UnityEngine
             components.Add(component);
             Engine.components.Add(component);
             (component as MonoBehaviour)?.Send("Awake");
+            (component as MonoBehaviour)?.Send("OnEnable");
             return component;
         }
 

@@ -33,6 +33,22 @@ namespace UnityEngine
     public abstract class Collider : Component
     {
         public abstract Bounds bounds { get; }
+
+        /// <summary>
+        /// The Rigidbody on this object or on its nearest parent that has one.
+        /// </summary>
+        public Rigidbody attachedRigidbody
+        {
+            get
+            {
+                Transform holder = transform;
+                while (holder != null && holder.GetComponent<Rigidbody>() == null)
+                {
+                    holder = holder.parent;
+                }
+                return holder?.GetComponent<Rigidbody>();
+            }
+        }
     }
 
     /// <summary>

@@ -104,12 +104,15 @@ public class VideoControlTests
     }
 
     [Fact]
-    public void DisablingStopsTheRefresh()
+    public void DisablingStopsTheRefreshUntilEnabled()
     {
         control.OnPlayButtonDown();
         control.gameObject.SetActive(false);
         Run(3);
 
         Assert.Equal("00:00:00/00:02:05", control.videoTimeText.text);
+        control.gameObject.SetActive(true);
+        Run(1.1f);
+        Assert.NotEqual("00:00:00/00:02:05", control.videoTimeText.text);
     }
 }

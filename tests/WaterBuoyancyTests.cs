@@ -48,6 +48,9 @@ public class WaterBuoyancyTests
         BoxCollider above = Box(0.6f);
         Frame(above);
         Assert.Equal(new Vector3(0, -9.81f * 0.02f, 0), above.GetComponent<Rigidbody>().velocity);
+        BoxCollider bottomIn = Box(0.3f);
+        Frame(bottomIn);
+        Assert.True(bottomIn.GetComponent<Rigidbody>().velocity.y > -9.81f * 0.02f);
 
         Frame(new GameObject("Bodiless").AddComponent<BoxCollider>());
     }
