@@ -43,24 +43,19 @@ namespace UnityEngine
 
         public void SetActive(bool value)
         {
-            if (activeSelf && !value)
+            if (activeSelf == value)
             {
-                activeSelf = false;
-                foreach (MonoBehaviour behaviour in components.OfType<MonoBehaviour>())
-                {
-                    behaviour.StopAllCoroutines();
-                    behaviour.Send("OnDisable");
-                }
-            }
-            else if (!activeSelf && value)
-            {
-                activeSelf = true;
-                foreach (MonoBehaviour behaviour in components.OfType<MonoBehaviour>())
-                {
-                    behaviour.Send("OnEnable");
-                }
+                return;
             }
             activeSelf = value;
+            foreach (MonoBehaviour behaviour in components.OfType<MonoBehaviour>())
+            {
+                if (!value)
+                {
+                    behaviour.StopAllCoroutines();
+                }
+                behaviour.Send(value ? "OnEnable" : "OnDisable");
+            }
         }
 
         public T AddComponent<T>() where T : Component, new()

@@ -41,12 +41,15 @@ namespace UnityEngine
         {
             get
             {
-                Transform holder = transform;
-                while (holder != null && holder.GetComponent<Rigidbody>() == null)
+                for (Transform holder = transform; holder != null; holder = holder.parent)
                 {
-                    holder = holder.parent;
+                    Rigidbody body = holder.GetComponent<Rigidbody>();
+                    if (body != null)
+                    {
+                        return body;
+                    }
                 }
-                return holder?.GetComponent<Rigidbody>();
+                return null;
             }
         }
     }
