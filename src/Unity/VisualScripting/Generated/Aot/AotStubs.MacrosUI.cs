@@ -10,7 +10,6 @@ using UnityEngine.Events;
 using UnityEngine.Video;
 using UnityEngine.EventSystems;
 using UnityEngine.Playables;
-using UnityEngine.Events;
 using UnityEngine.UI;
 namespace Unity.VisualScripting.Generated.Aot
 {
