@@ -33,7 +33,7 @@ public class VideoControl : MonoBehaviour, IPointerMoveHandler
     /// <summary>
     /// Target anchored Y: 0 shows the bar; -60 hides all but 60 units.
     /// </summary>
-    private float barTarggetY = -130f;
+    private float barTargetY = -130f;
 
     void Start()
     {
@@ -112,7 +112,7 @@ public class VideoControl : MonoBehaviour, IPointerMoveHandler
     }
 
     //改变视频时间
-    private void OnVideoSliderValueChange(float arg0)
+    private void OnVideoSliderValueChange(float value)
     {
         // Seeks are ignored while paused, so dragging the slider then changes nothing.
         if (!videoPlayer.isPlaying)
@@ -120,7 +120,7 @@ public class VideoControl : MonoBehaviour, IPointerMoveHandler
             return;
         }
         // Truncated to whole seconds; 0.5 on a 125 s clip gives 62.
-        int time = (int)(arg0 * videoLength);
+        int time = (int)(value * videoLength);
         videoPlayer.time = time;
         videoTimeText.text = TurnTimeToString(time) + "/" + videoLengthString;
         // Without notify, writing the rounded value does not re-trigger this handler.
@@ -130,11 +130,11 @@ public class VideoControl : MonoBehaviour, IPointerMoveHandler
 
 
     //改变视频速率
-    private void OnVideoSpeedValueChange(int arg0)
+    private void OnVideoSpeedValueChange(int option)
     {
         // Option 0 plays at 3x, 1 at 2x, any other index at 1x.
         float speed = 1;
-        switch (arg0)
+        switch (option)
         {
             case 0:
                 speed = 3;
@@ -147,10 +147,10 @@ public class VideoControl : MonoBehaviour, IPointerMoveHandler
     }
 
     //改变视频音量
-    private void OnVideoVolumeValueChange(float arg0)
+    private void OnVideoVolumeValueChange(float volume)
     {
         // Track 0 only; other audio tracks keep their volume.
-        videoPlayer.SetDirectAudioVolume(0, arg0);
+        videoPlayer.SetDirectAudioVolume(0, volume);
         // Resets the hide countdown so the slider stays up while being adjusted.
         volumeShowingTime = 0;
     }
@@ -171,7 +171,7 @@ public class VideoControl : MonoBehaviour, IPointerMoveHandler
     public void OnPointerMove(PointerEventData eventData)
     {
         // Any pointer movement over this object requests the bar to slide fully up.
-        barTarggetY = 0;
+        barTargetY = 0;
     }
 
     //进度条，上下按钮
@@ -189,12 +189,12 @@ public class VideoControl : MonoBehaviour, IPointerMoveHandler
             Vector2 pos = videoBarRectTransform.anchoredPosition;
             // Moves 2 units per tick toward the target; from -60 that takes 30 ticks, about one
             // second.
-            if (barTarggetY == 0 && barTarggetY > pos.y)
+            if (barTargetY == 0 && barTargetY > pos.y)
             {
                 videoBarRectTransform.anchoredPosition += new Vector2(0, offsetY);
             }
 
-            else if (barTarggetY == -60 && barTarggetY < pos.y)
+            else if (barTargetY == -60 && barTargetY < pos.y)
             {
                 videoBarRectTransform.anchoredPosition += new Vector2(0, -offsetY);
             }
@@ -202,13 +202,13 @@ public class VideoControl : MonoBehaviour, IPointerMoveHandler
             // over the bar keeps it up.
             if (Input.mousePosition.y > 60)  // 鼠标不在最下面60距离以内
             {
-                if (pos.y >= 0 && pos.y >= barTarggetY) // 已经整个显示
+                if (pos.y >= 0 && pos.y >= barTargetY) // 已经整个显示
                 {
                     showFrames++;
                     // 90 ticks at 30 per second is about three seconds fully shown.
                     if (showFrames >= 3 * 30) // 已经显示了3秒。这个阈值可以根据帧率修改
                     {
-                        barTarggetY = -60;  // 目标是只显示60
+                        barTargetY = -60;  // 目标是只显示60
 
                         showFrames = 0;
                     }
